@@ -1,0 +1,9 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+#region Messages
+#endregion
+#endregion
