@@ -57,12 +57,16 @@ namespace App.Grpc.Protobuf.Warehouse.v1 {
             "Y29yZVJlc0R0b01lc3NhZ2VCb6oCHkFwcC5HcnBjLlByb3RvYnVmLldhcmVo",
             "b3VzZS52McoCHkFwcFxHcnBjXFByb3RvYnVmXFdhcmVob3VzZVx2MeICKkFw",
             "cFxHcnBjXFByb3RvYnVmXFdhcmVob3VzZVx2MVxHUEJNZXRhZGF0YWIGcHJv",
-            "dG8z"));
-      // The dependency array must list the DTO and common descriptors, because the service's
-      // request and response types resolve against them. Both must already be built, so touching
+            "dG8z",
+            "GjdhcGkvc2FuZWR3YXJlaG91c2UvdjEvaW5zcGVjdGlvbi1leGVjdXRpb24t",
+            "djEtZHRvLnByb3RvGjZhcGkvc2FuZWR3YXJlaG91c2UvdjEvcXVhbGl0eS10",
+            "cmFuc2FjdGlvbi12MS1kdG8ucHJvdG8aM2FwaS9zYW5lZHdhcmVob3VzZS92",
+            "MS9zdXBwbGllci1xdWFsaXR5LXYxLWR0by5wcm90bw=="));
+      // The dependency array must list the DTO, common, inspection, transaction and supplier
+      // descriptors, because the service's request and response types resolve against them. Both must already be built, so touching
       // their Descriptor properties runs their static constructors first.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.Warehouse.v1.DTO.QualityManagementV1DtoReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.Warehouse.v1.DTO.QualityManagementV1DtoReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, global::App.Grpc.Protobuf.Warehouse.v1.DTO.InspectionExecutionV1DtoReflection.Descriptor, global::App.Grpc.Protobuf.Warehouse.v1.DTO.QualityTransactionV1DtoReflection.Descriptor, global::App.Grpc.Protobuf.Warehouse.v1.DTO.SupplierQualityV1DtoReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, null));
     }
     #endregion

@@ -61,7 +61,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
 
         /// <summary>Field number for the "type" field.</summary>
         public const int TypeFieldNumber = 1;
-        private global::App.Grpc.Protobuf.Warehouse.v1.DTO.SeasonalityType type_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.SeasonalityType.None;
+        private global::App.Grpc.Protobuf.Warehouse.v1.DTO.SeasonalityType type_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.SeasonalityType.SeasonalityNone;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public global::App.Grpc.Protobuf.Warehouse.v1.DTO.SeasonalityType Type {
             get { return type_; }
@@ -159,7 +159,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
             // Fields at their default are left out of the hash. Equal messages still hash alike. A
             // -0.0 Strength is skipped as zero even though Equals tells it from 0.0, which can
             // only cause a collision.
-            if (Type != global::App.Grpc.Protobuf.Warehouse.v1.DTO.SeasonalityType.None) hash ^= Type.GetHashCode();
+            if (Type != global::App.Grpc.Protobuf.Warehouse.v1.DTO.SeasonalityType.SeasonalityNone) hash ^= Type.GetHashCode();
             if (CycleLength != 0) hash ^= CycleLength.GetHashCode();
             if (Strength != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Strength);
             if (PeakPeriod.Length != 0) hash ^= PeakPeriod.GetHashCode();
@@ -183,7 +183,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-            if (Type != global::App.Grpc.Protobuf.Warehouse.v1.DTO.SeasonalityType.None) {
+            if (Type != global::App.Grpc.Protobuf.Warehouse.v1.DTO.SeasonalityType.SeasonalityNone) {
                 output.WriteRawTag(8);
                 output.WriteEnum((int) Type);
             }
@@ -220,7 +220,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
             // size buffers and length prefixes before writing. Any change to one method needs the
             // same change in the other.
             int size = 0;
-            if (Type != global::App.Grpc.Protobuf.Warehouse.v1.DTO.SeasonalityType.None) {
+            if (Type != global::App.Grpc.Protobuf.Warehouse.v1.DTO.SeasonalityType.SeasonalityNone) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
             }
             if (CycleLength != 0) {
@@ -254,7 +254,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
             // A scalar from other is copied only when it is not its default. A merge can therefore
             // set a field but never reset it to None, 0 or a zero-length string; assign the
             // property directly to do that.
-            if (other.Type != global::App.Grpc.Protobuf.Warehouse.v1.DTO.SeasonalityType.None) {
+            if (other.Type != global::App.Grpc.Protobuf.Warehouse.v1.DTO.SeasonalityType.SeasonalityNone) {
                 Type = other.Type;
             }
             if (other.CycleLength != 0) {

@@ -144,9 +144,9 @@ public sealed class EditMaterialRequestProcessingItemRequest : pb::IMessage<Edit
     /// <summary>
     /// Entries use the shared delete-id message type, keep the order given, and may repeat.
     /// </summary>
-    private readonly pbc::RepeatedField<global::EllaTix.CustomSharedLib.Protos.Client.CommonDeleteIdReqDto> deletedBatchIds_ = new pbc::RepeatedField<global::EllaTix.CustomSharedLib.Protos.Client.CommonDeleteIdReqDto>();
+    private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.Warehouse.v1.DTO.CommonDeleteIdReqDto> deletedBatchIds_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.Warehouse.v1.DTO.CommonDeleteIdReqDto>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::EllaTix.CustomSharedLib.Protos.Client.CommonDeleteIdReqDto> DeletedBatchIds {
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.Warehouse.v1.DTO.CommonDeleteIdReqDto> DeletedBatchIds {
       get { return deletedBatchIds_; }
     }
 
@@ -414,8 +414,8 @@ public sealed class EditMaterialRequestProcessingItemRequest : pb::IMessage<Edit
     private static readonly pb::FieldCodec<double?> _single_costPerUnit_codec = pb::FieldCodec.ForStructWrapper<double>(50);
     private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.Warehouse.v1.DTO.EditMaterialRequestProcessingItemBatchRequest> _repeated_itemBatches_codec
         = pb::FieldCodec.ForMessage(58, global::App.Grpc.Protobuf.Warehouse.v1.DTO.EditMaterialRequestProcessingItemBatchRequest.Parser);
-    private static readonly pb::FieldCodec<global::EllaTix.CustomSharedLib.Protos.Client.CommonDeleteIdReqDto> _repeated_deletedBatchIds_codec
-        = pb::FieldCodec.ForMessage(66, global::EllaTix.CustomSharedLib.Protos.Client.CommonDeleteIdReqDto.Parser);
+    private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.Warehouse.v1.DTO.CommonDeleteIdReqDto> _repeated_deletedBatchIds_codec
+        = pb::FieldCodec.ForMessage(66, global::App.Grpc.Protobuf.Warehouse.v1.DTO.CommonDeleteIdReqDto.Parser);
 }
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]

@@ -82,7 +82,7 @@ public sealed class FinancePostingReconciliationFiltersDto : pb::IMessage<Financ
 
   /// <summary>Field number for the "DriftType" field.</summary>
   public const int DriftTypeFieldNumber = 3;
-  private global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto driftType_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.Unknown;
+  private global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto driftType_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.FinanceDriftTypeUnspecified;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto DriftType {
     get { return driftType_; }
@@ -93,7 +93,7 @@ public sealed class FinancePostingReconciliationFiltersDto : pb::IMessage<Financ
 
   /// <summary>Field number for the "Status" field.</summary>
   public const int StatusFieldNumber = 4;
-  private global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto status_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.Unknown;
+  private global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto status_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.FinanceStatusUnspecified;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto Status {
     get { return status_; }
@@ -182,8 +182,8 @@ public sealed class FinancePostingReconciliationFiltersDto : pb::IMessage<Financ
     // explicitly or never touched.
     if (stockTransactionId_ != null) hash ^= StockTransactionId.GetHashCode();
     if (recordId_ != null) hash ^= RecordId.GetHashCode();
-    if (DriftType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.Unknown) hash ^= DriftType.GetHashCode();
-    if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.Unknown) hash ^= Status.GetHashCode();
+    if (DriftType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.FinanceDriftTypeUnspecified) hash ^= DriftType.GetHashCode();
+    if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.FinanceStatusUnspecified) hash ^= Status.GetHashCode();
     if (detectedFrom_ != null) hash ^= DetectedFrom.GetHashCode();
     if (detectedTo_ != null) hash ^= DetectedTo.GetHashCode();
     if (PageIndex != 0) hash ^= PageIndex.GetHashCode();
@@ -213,13 +213,13 @@ public sealed class FinancePostingReconciliationFiltersDto : pb::IMessage<Financ
     }
     // Unknown is the default and is never written, so a filter explicitly set to Unknown cannot be
     // told apart from an unset one.
-    if (DriftType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.Unknown) {
+    if (DriftType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.FinanceDriftTypeUnspecified) {
       // Each tag is field number shifted left by 3, OR'd with the wire type. Example: 24 = 3<<3|0
       // (varint) and 42 = 5<<3|2 (length-delimited).
       output.WriteRawTag(24);
       output.WriteEnum((int) DriftType);
     }
-    if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.Unknown) {
+    if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.FinanceStatusUnspecified) {
       output.WriteRawTag(32);
       output.WriteEnum((int) Status);
     }
@@ -256,13 +256,13 @@ public sealed class FinancePostingReconciliationFiltersDto : pb::IMessage<Financ
     if (recordId_ != null) {
       size += _single_recordId_codec.CalculateSizeWithTag(RecordId);
     }
-    if (DriftType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.Unknown) {
+    if (DriftType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.FinanceDriftTypeUnspecified) {
       // The leading 1 is the one-byte tag, which covers field numbers up to 15. This method must
       // count exactly what InternalWriteTo emits, or the length prefixes written by enclosing
       // messages are wrong.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DriftType);
     }
-    if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.Unknown) {
+    if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.FinanceStatusUnspecified) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
     }
     if (detectedFrom_ != null) {
@@ -303,10 +303,10 @@ public sealed class FinancePostingReconciliationFiltersDto : pb::IMessage<Financ
         RecordId = other.RecordId;
       }
     }
-    if (other.DriftType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.Unknown) {
+    if (other.DriftType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.FinanceDriftTypeUnspecified) {
       DriftType = other.DriftType;
     }
-    if (other.Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.Unknown) {
+    if (other.Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.FinanceStatusUnspecified) {
       Status = other.Status;
     }
     if (other.detectedFrom_ != null) {

@@ -68,7 +68,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
         /// None is also what an absent field reads back as, so None is never written and cannot be
         /// told apart from "not sent".
         /// </summary>
-        private global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto driftType_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.None;
+        private global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto driftType_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.FinanceDriftTypeUnspecified;
 
         /// <summary>Field number for the "DetectedAt" field.</summary>
         public const int DetectedAtFieldNumber = 11;
@@ -84,7 +84,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
         /// Auto is also what an absent field reads back as, so Auto is never written and cannot be
         /// told apart from "not sent".
         /// </summary>
-        private global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto status_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.Auto;
+        private global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto status_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.FinanceStatusUnspecified;
 
         /// <summary>Field number for the "RepairNotes" field.</summary>
         public const int RepairNotesFieldNumber = 14;
@@ -387,10 +387,10 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
             if (UnpostedEntryCount != 0) hash ^= UnpostedEntryCount.GetHashCode();
             // Uses the same bitwise comparer as Equals so that equal values hash alike.
             if (AgeHours != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(AgeHours);
-            if (DriftType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.None) hash ^= DriftType.GetHashCode();
+            if (DriftType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.FinanceDriftTypeUnspecified) hash ^= DriftType.GetHashCode();
             if (detectedAt_ != null) hash ^= DetectedAt.GetHashCode();
             if (repairedAt_ != null) hash ^= RepairedAt.GetHashCode();
-            if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.Auto) hash ^= Status.GetHashCode();
+            if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.FinanceStatusUnspecified) hash ^= Status.GetHashCode();
             if (repairNotes_ != null) hash ^= RepairNotes.GetHashCode();
             if (AutoRetryApplied != false) hash ^= AutoRetryApplied.GetHashCode();
             if (_unknownFields != null) {
@@ -454,7 +454,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
             output.WriteRawTag(73);
             output.WriteDouble(AgeHours);
           }
-          if (DriftType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.None) {
+          if (DriftType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.FinanceDriftTypeUnspecified) {
             // Tag 80 is field 10 as a varint (10 * 8 + 0).
             output.WriteRawTag(80);
             output.WriteEnum((int) DriftType);
@@ -469,7 +469,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
             output.WriteRawTag(98);
             output.WriteMessage(RepairedAt);
           }
-          if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.Auto) {
+          if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.FinanceStatusUnspecified) {
             // Tag 104 is field 13 as a varint (13 * 8 + 0).
             output.WriteRawTag(104);
             output.WriteEnum((int) Status);
@@ -522,7 +522,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
                 // That is 1 tag byte plus 8 bytes for the fixed-width double, whatever the value.
                 size += 1 + 8;
             }
-            if (DriftType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.None) {
+            if (DriftType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.FinanceDriftTypeUnspecified) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DriftType);
             }
             if (detectedAt_ != null) {
@@ -531,7 +531,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
             if (repairedAt_ != null) {
                 size += 1 + pb::CodedOutputStream.ComputeMessageSize(RepairedAt);
             }
-            if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.Auto) {
+            if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.FinanceStatusUnspecified) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
             }
             if (repairNotes_ != null) {
@@ -597,7 +597,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
             if (other.AgeHours != 0D) {
                 AgeHours = other.AgeHours;
             }
-            if (other.DriftType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.None) {
+            if (other.DriftType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.FinanceDriftTypeUnspecified) {
                 DriftType = other.DriftType;
             }
             if (other.detectedAt_ != null) {
@@ -612,7 +612,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
                 }
                 RepairedAt.MergeFrom(other.RepairedAt);
             }
-            if (other.Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.Auto) {
+            if (other.Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.FinanceStatusUnspecified) {
                 Status = other.Status;
             }
             if (other.repairNotes_ != null) {

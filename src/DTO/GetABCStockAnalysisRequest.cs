@@ -115,7 +115,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
 
     /// <summary>Field number for the "analysisType" field.</summary>
     public const int AnalysisTypeFieldNumber = 5;
-    private global::App.Grpc.Protobuf.Warehouse.v1.DTO.ABCStockAnalysisType analysisType_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.ABCStockAnalysisType.Undefined;
+    private global::App.Grpc.Protobuf.Warehouse.v1.DTO.ABCStockAnalysisType analysisType_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.ABCStockAnalysisType.AbcQuantityAnalysis;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Reflection-based code needs these")]
     public global::App.Grpc.Protobuf.Warehouse.v1.DTO.ABCStockAnalysisType AnalysisType {
       get { return analysisType_; }
@@ -213,7 +213,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
       if (itemId_ != null) hash ^= ItemId.GetHashCode();
       // Default-valued scalars are skipped so that a message equal under Equals also gets the same
       // hash whether or not defaults were set explicitly.
-      if (AnalysisType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ABCStockAnalysisType.Undefined) hash ^= AnalysisType.GetHashCode();
+      if (AnalysisType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ABCStockAnalysisType.AbcQuantityAnalysis) hash ^= AnalysisType.GetHashCode();
       if (IncludeZeroUsageItems != false) hash ^= IncludeZeroUsageItems.GetHashCode();
       if (includeInternalTransactions_ != null) hash ^= IncludeInternalTransactions.GetHashCode();
       hash ^= CustomFields.GetHashCode();
@@ -254,7 +254,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
       }
       // Undefined is the enum default and is never written, so a reader cannot tell an explicit
       // Undefined from an absent field.
-      if (AnalysisType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ABCStockAnalysisType.Undefined) {
+      if (AnalysisType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ABCStockAnalysisType.AbcQuantityAnalysis) {
         output.WriteRawTag(40);
         output.WriteEnum((int) AnalysisType);
       }
@@ -293,7 +293,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
       if (itemId_ != null) {
         size += _single_itemId_codec.CalculateSizeWithTag(ItemId);
       }
-      if (AnalysisType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ABCStockAnalysisType.Undefined) {
+      if (AnalysisType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ABCStockAnalysisType.AbcQuantityAnalysis) {
         // One byte covers tag 40 because field 5 with varint type stays below 128; the enum value
         // itself is a varint of variable length.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AnalysisType);
@@ -349,7 +349,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
           ItemId = other.ItemId;
         }
       }
-      if (other.AnalysisType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ABCStockAnalysisType.Undefined) {
+      if (other.AnalysisType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ABCStockAnalysisType.AbcQuantityAnalysis) {
         AnalysisType = other.AnalysisType;
       }
       if (other.IncludeZeroUsageItems != false) {

@@ -26,7 +26,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     private string itemGroupId_;
     /// <summary>Field number for the "period_type" field.</summary>
     public const int PeriodTypeFieldNumber = 5;
-    private global::App.Grpc.Protobuf.Warehouse.v1.DTO.ChartPeriodType periodType_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.ChartPeriodType.Unspecified;
+    private global::App.Grpc.Protobuf.Warehouse.v1.DTO.ChartPeriodType periodType_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.ChartPeriodType.ChartPeriodToday;
     /// <summary>Field number for the "granularity" field.</summary>
     public const int GranularityFieldNumber = 6;
     private string granularity_ = "";
@@ -198,7 +198,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
       if (toDate_ != null) hash ^= ToDate.GetHashCode();
       if (warehouseId_ != null) hash ^= WarehouseId.GetHashCode();
       if (itemGroupId_ != null) hash ^= ItemGroupId.GetHashCode();
-      if (PeriodType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ChartPeriodType.Unspecified) hash ^= PeriodType.GetHashCode();
+      if (PeriodType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ChartPeriodType.ChartPeriodToday) hash ^= PeriodType.GetHashCode();
       if (Granularity.Length != 0) hash ^= Granularity.GetHashCode();
       if (TimeSeriesPoints != 0) hash ^= TimeSeriesPoints.GetHashCode();
       if (IncludeTimeSeries != false) hash ^= IncludeTimeSeries.GetHashCode();
@@ -238,7 +238,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
       if (itemGroupId_ != null) {
         _single_itemGroupId_codec.WriteTagAndValue(ref output, ItemGroupId);
       }
-      if (PeriodType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ChartPeriodType.Unspecified) {
+      if (PeriodType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ChartPeriodType.ChartPeriodToday) {
         output.WriteRawTag(40);
         output.WriteEnum((int) PeriodType);
       }
@@ -279,7 +279,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
       if (itemGroupId_ != null) {
         size += _single_itemGroupId_codec.CalculateSizeWithTag(ItemGroupId);
       }
-      if (PeriodType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ChartPeriodType.Unspecified) {
+      if (PeriodType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ChartPeriodType.ChartPeriodToday) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PeriodType);
       }
       if (Granularity.Length != 0) {
@@ -328,7 +328,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
           ItemGroupId = other.ItemGroupId;
         }
       }
-      if (other.PeriodType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ChartPeriodType.Unspecified) {
+      if (other.PeriodType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ChartPeriodType.ChartPeriodToday) {
         PeriodType = other.PeriodType;
       }
       if (other.Granularity.Length != 0) {

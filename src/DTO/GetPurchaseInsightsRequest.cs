@@ -8,7 +8,7 @@ using Google.Protobuf.WellKnownTypes;
 namespace App.Grpc.Protobuf.Warehouse.v1.DTO
 {
     [DebuggerDisplay("{ToString(),nq}")]
-    public sealed class GetPurchaseInsightsRequest : IMessage<GetPurchaseInsightsRequest>, IMessage, System.IEquatable<GetPurchaseInsightsRequest>, IDeepCloneable<GetPurchaseInsightsRequest>, IBufferMessage
+    public sealed partial class GetPurchaseInsightsRequest : IMessage<GetPurchaseInsightsRequest>, IMessage, System.IEquatable<GetPurchaseInsightsRequest>, IDeepCloneable<GetPurchaseInsightsRequest>, IBufferMessage
     {
         private static readonly MessageParser<GetPurchaseInsightsRequest> _parser = new MessageParser<GetPurchaseInsightsRequest>(() => new GetPurchaseInsightsRequest());
 

@@ -218,7 +218,7 @@ public sealed class PlannerAnalysisRowDto : pb::IMessage<PlannerAnalysisRowDto>
 
   /// <summary>Field number for the "selected_scenario_period" field.</summary>
   public const int SelectedScenarioPeriodFieldNumber = 11;
-  private ConsumptionScenarioPeriodDto selectedScenarioPeriod_ = ConsumptionScenarioPeriodDto.ConsumptionScenarioPeriodUnspecified;
+  private ConsumptionScenarioPeriodDto selectedScenarioPeriod_ = ConsumptionScenarioPeriodDto.ConsPeriodUnspecified;
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public ConsumptionScenarioPeriodDto SelectedScenarioPeriod {
@@ -446,7 +446,7 @@ public sealed class PlannerAnalysisRowDto : pb::IMessage<PlannerAnalysisRowDto>
     if (FirmedOrderMonth2 != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(FirmedOrderMonth2);
     if (FirmedOrderMonth3 != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(FirmedOrderMonth3);
     if (TotalFirmedOrder3Months != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(TotalFirmedOrder3Months);
-    if (SelectedScenarioPeriod != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ConsumptionScenarioPeriodDto.ConsumptionScenarioPeriodUnspecified) hash ^= SelectedScenarioPeriod.GetHashCode();
+    if (SelectedScenarioPeriod != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ConsumptionScenarioPeriodDto.ConsPeriodUnspecified) hash ^= SelectedScenarioPeriod.GetHashCode();
     if (ScenarioConsumptionQty != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ScenarioConsumptionQty);
     if (Cons1M != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Cons1M);
     if (Cons3M != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Cons3M);
@@ -531,7 +531,7 @@ public sealed class PlannerAnalysisRowDto : pb::IMessage<PlannerAnalysisRowDto>
     }
     // Unspecified is the zero value and is not written, so a receiver cannot tell it from a
     // missing field.
-    if (SelectedScenarioPeriod != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ConsumptionScenarioPeriodDto.ConsumptionScenarioPeriodUnspecified) {
+    if (SelectedScenarioPeriod != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ConsumptionScenarioPeriodDto.ConsPeriodUnspecified) {
       output.WriteRawTag(88);
       output.WriteEnum((int) SelectedScenarioPeriod);
     }
@@ -626,7 +626,7 @@ public sealed class PlannerAnalysisRowDto : pb::IMessage<PlannerAnalysisRowDto>
     if (TotalFirmedOrder3Months != 0D) {
       size += 1 + 8;
     }
-    if (SelectedScenarioPeriod != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ConsumptionScenarioPeriodDto.ConsumptionScenarioPeriodUnspecified) {
+    if (SelectedScenarioPeriod != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ConsumptionScenarioPeriodDto.ConsPeriodUnspecified) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SelectedScenarioPeriod);
     }
     if (ScenarioConsumptionQty != 0D) {
@@ -716,7 +716,7 @@ public sealed class PlannerAnalysisRowDto : pb::IMessage<PlannerAnalysisRowDto>
     if (other.TotalFirmedOrder3Months != 0D) {
       TotalFirmedOrder3Months = other.TotalFirmedOrder3Months;
     }
-    if (other.SelectedScenarioPeriod != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ConsumptionScenarioPeriodDto.ConsumptionScenarioPeriodUnspecified) {
+    if (other.SelectedScenarioPeriod != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ConsumptionScenarioPeriodDto.ConsPeriodUnspecified) {
       SelectedScenarioPeriod = other.SelectedScenarioPeriod;
     }
     // Likewise independent of SelectedScenarioPeriod and the ConsN values; a receiver gets

@@ -27,8 +27,8 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     /// <summary>
     /// Enum fields start at Unspecified, which is also the one value that is never written.
     /// </summary>
-    private global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceRunStatusDto status_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceRunStatusDto.Unspecified;
-    private global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceStageProfileDto profile_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceStageProfileDto.Unspecified;
+    private global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceRunStatusDto status_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceRunStatusDto.StockMaintenanceRunStatusUnspecified;
+    private global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceStageProfileDto profile_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceStageProfileDto.StockMaintenanceStageProfileUnspecified;
     private string reason_;
     private string ticket_;
     private string correlationId_;
@@ -311,8 +311,8 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
       // as Equals tells them apart.
       if (planId_ != null) hash ^= PlanId.GetHashCode();
       if (planHash_ != null) hash ^= PlanHash.GetHashCode();
-      if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceRunStatusDto.Unspecified) hash ^= Status.GetHashCode();
-      if (Profile != global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceStageProfileDto.Unspecified) hash ^= Profile.GetHashCode();
+      if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceRunStatusDto.StockMaintenanceRunStatusUnspecified) hash ^= Status.GetHashCode();
+      if (Profile != global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceStageProfileDto.StockMaintenanceStageProfileUnspecified) hash ^= Profile.GetHashCode();
       if (reason_ != null) hash ^= Reason.GetHashCode();
       if (ticket_ != null) hash ^= Ticket.GetHashCode();
       if (correlationId_ != null) hash ^= CorrelationId.GetHashCode();
@@ -356,12 +356,12 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
       if (planHash_ != null) {
         _single_planHash_codec.WriteTagAndValue(ref output, PlanHash);
       }
-      if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceRunStatusDto.Unspecified) {
+      if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceRunStatusDto.StockMaintenanceRunStatusUnspecified) {
         // 32 is field 4 with wire type 0 (varint): 4 * 8 + 0.
         output.WriteRawTag(32);
         output.WriteEnum((int) Status);
       }
-      if (Profile != global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceStageProfileDto.Unspecified) {
+      if (Profile != global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceStageProfileDto.StockMaintenanceStageProfileUnspecified) {
         output.WriteRawTag(40);
         output.WriteEnum((int) Profile);
       }
@@ -417,10 +417,10 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
       if (planHash_ != null) {
         size += _single_planHash_codec.CalculateSizeWithTag(PlanHash);
       }
-      if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceRunStatusDto.Unspecified) {
+      if (Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceRunStatusDto.StockMaintenanceRunStatusUnspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
-      if (Profile != global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceStageProfileDto.Unspecified) {
+      if (Profile != global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceStageProfileDto.StockMaintenanceStageProfileUnspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Profile);
       }
       if (reason_ != null) {
@@ -478,10 +478,10 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
       }
       // Unspecified in other counts as not set, so a merge can never reset Status back to
       // Unspecified.
-      if (other.Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceRunStatusDto.Unspecified) {
+      if (other.Status != global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceRunStatusDto.StockMaintenanceRunStatusUnspecified) {
         Status = other.Status;
       }
-      if (other.Profile != global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceStageProfileDto.Unspecified) {
+      if (other.Profile != global::App.Grpc.Protobuf.Warehouse.v1.DTO.StockMaintenanceStageProfileDto.StockMaintenanceStageProfileUnspecified) {
         Profile = other.Profile;
       }
       if (other.reason_ != null) {

@@ -5,27 +5,6 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
 
 #region Enums
-/// <summary>
-/// Here zero is a real value rather than an unspecified one. Proto3 defaults an unset field to
-/// zero, so an unset field reads as Up and cannot be told apart from it.
-/// </summary>
-public enum TrendDirection {
-  [pbr::OriginalName("UP")] Up = 0,
-  [pbr::OriginalName("DOWN")] Down = 1,
-  [pbr::OriginalName("FLAT")] Flat = 2,
-  [pbr::OriginalName("UNKNOWN")] Unknown = 3,
-}
-
-public enum TrendIndicator {
-  /// <summary>
-  /// Zero is the strongest decrease, so an unset indicator reads as TrendStronglyDecreasing.
-  /// </summary>
-  [pbr::OriginalName("TREND_STRONGLY_DECREASING")] TrendStronglyDecreasing = 0,
-  [pbr::OriginalName("TREND_DECREASING")] TrendDecreasing = 1,
-  [pbr::OriginalName("TREND_STABLE")] TrendStable = 2,
-  [pbr::OriginalName("TREND_INCREASING")] TrendIncreasing = 3,
-  [pbr::OriginalName("TREND_STRONGLY_INCREASING")] TrendStronglyIncreasing = 4,
-}
 
 public enum ValidationType {
   [pbr::OriginalName("UNKNOWN_ValidationType")] UnknownValidationType = 0,

@@ -304,14 +304,6 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
 public sealed partial class ChangeStateAdvanceReceiptNoticeReqDto : pb::IMessage<ChangeStateAdvanceReceiptNoticeReqDto>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// The explicit IMessage.Descriptor forwards to the static Descriptor, so code holding only an
-    /// IMessage can still reach the schema. The debugger attribute makes stepping skip this member.
-    /// Registration gives this request two fields, Id and Status, and Status is typed by
-    /// ARNStatusesEnum, the first enum registered for the file.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -321,13 +313,6 @@ public sealed partial class ChangeStateAdvanceReceiptNoticeReqDto : pb::IMessage
 public sealed partial class AddAdvanceReceiptNoticeReqDto : pb::IMessage<AddAdvanceReceiptNoticeReqDto>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// Registered with 12 properties ending in Lines. Lines is the only repeated member that this
-    /// file's registration names for a create request. The line message type it carries lives in
-    /// the imported line descriptor, which is why that file appears among the dependencies.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -337,13 +322,6 @@ public sealed partial class AddAdvanceReceiptNoticeReqDto : pb::IMessage<AddAdva
 public sealed partial class UpdateAdvanceReceiptNoticeReqDto : pb::IMessage<UpdateAdvanceReceiptNoticeReqDto>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// Registered with 11 properties. Unlike the create request it carries Id and names its
-    /// repeated member Items rather than Lines, and it has no Customer or ShipmentNo entry. Mapping
-    /// code should not assume the two requests share member names.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -352,12 +330,6 @@ public sealed partial class UpdateAdvanceReceiptNoticeReqDto : pb::IMessage<Upda
 public sealed partial class AdvanceReceiptNoticeListRes : pb::IMessage<AdvanceReceiptNoticeListRes>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// A single Items member that holds AdvanceReceiptNoticeRes values. The single, list and page
-    /// responses all reuse that one item type.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -366,14 +338,6 @@ public sealed partial class AdvanceReceiptNoticeListRes : pb::IMessage<AdvanceRe
 public sealed partial class AdvanceReceiptNoticeRes : pb::IMessage<AdvanceReceiptNoticeRes>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// This type has the widest schema in the file, with 30 registered properties. The order in its
-    /// name array ends with RepresintativeCode and must stay aligned with the descriptor when
-    /// fields are added. It holds both Items and a separate GoodsReceiptId, so a linked goods
-    /// receipt sits on the notice header, not per item.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -382,12 +346,6 @@ public sealed partial class AdvanceReceiptNoticeRes : pb::IMessage<AdvanceReceip
 public sealed partial class LinkExistingGrnToArnReqDto : pb::IMessage<LinkExistingGrnToArnReqDto>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// Two registered properties, AdvanceReceiptNoticeId and GoodsReceiptId. These name the same
-    /// two identifiers that the notice response and the claim response each expose.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -396,12 +354,6 @@ public sealed partial class LinkExistingGrnToArnReqDto : pb::IMessage<LinkExisti
 public sealed partial class RecordArnReceiptLineReqDto : pb::IMessage<RecordArnReceiptLineReqDto>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// Two registered properties, LineId and ReceiptQty. A header request sends several of these,
-    /// one per notice line being received.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -410,12 +362,6 @@ public sealed partial class RecordArnReceiptLineReqDto : pb::IMessage<RecordArnR
 public sealed partial class RecordArnReceiptReqDto : pb::IMessage<RecordArnReceiptReqDto>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// Registered as Id plus a repeated Lines of RecordArnReceiptLineReqDto. The header carries no
-    /// date of its own, which sets it apart from the delivery request.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -424,13 +370,6 @@ public sealed partial class RecordArnReceiptReqDto : pb::IMessage<RecordArnRecei
 public sealed partial class RecordArnDeliveryLineReqDto : pb::IMessage<RecordArnDeliveryLineReqDto>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// Two registered properties, LineId and DeliveredQty, which mirror the receipt line shape.
-    /// Both line types are registered as separate message types, so they are not interchangeable on
-    /// the wire.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -439,12 +378,6 @@ public sealed partial class RecordArnDeliveryLineReqDto : pb::IMessage<RecordArn
 public sealed partial class RecordArnDeliveryReqDto : pb::IMessage<RecordArnDeliveryReqDto>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// Registered as Id, DeliveredDate and Lines. The date applies to the whole request, not to
-    /// each line, because the line type has no date member.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -453,12 +386,6 @@ public sealed partial class RecordArnDeliveryReqDto : pb::IMessage<RecordArnDeli
 public sealed partial class ValidateAdvanceReceiptNoticeRes : pb::IMessage<ValidateAdvanceReceiptNoticeRes>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// Two registered properties, IsValid and Errors. This is the payload that the validation
-    /// wrapper carries in its Data member.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -467,13 +394,6 @@ public sealed partial class ValidateAdvanceReceiptNoticeRes : pb::IMessage<Valid
 public sealed partial class ValidateAdvanceReceiptNoticeResMessage : pb::IMessage<ValidateAdvanceReceiptNoticeResMessage>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// Registered as Status, Title, Errors and Data, with one nested type and no CLR class for it.
-    /// The same four-name shape repeats on every response wrapper in this file, and each wrapper
-    /// registers its own nested entry, so they cannot share a nested type.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -482,45 +402,21 @@ public sealed partial class ValidateAdvanceReceiptNoticeResMessage : pb::IMessag
 public sealed partial class ImportAdvanceReceiptNoticeReqDto : pb::IMessage<ImportAdvanceReceiptNoticeReqDto>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// A single Items member that holds AddAdvanceReceiptNoticeReqDto values. A bulk import
-    /// therefore sends the same shape as a single create, once per row.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 public sealed partial class ImportAdvanceReceiptNoticeRowRes : pb::IMessage<ImportAdvanceReceiptNoticeRowRes>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// Registered as RowIndex, Success, AdvanceReceiptNoticeId and Errors. One of these is reported
-    /// for each row of an import request.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 public sealed partial class ImportAdvanceReceiptNoticeRes : pb::IMessage<ImportAdvanceReceiptNoticeRes>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// Registered as ImportedCount, SkippedCount and Rows. The counts and Rows are separate
-    /// members, and nothing in this file ties their values together.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 public sealed partial class ImportAdvanceReceiptNoticeResMessage : pb::IMessage<ImportAdvanceReceiptNoticeResMessage>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// This is the Status/Title/Errors/Data wrapper whose Data holds an
-    /// ImportAdvanceReceiptNoticeRes.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -529,12 +425,6 @@ public sealed partial class ImportAdvanceReceiptNoticeResMessage : pb::IMessage<
 public sealed partial class AdvanceReceiptNoticeResMessage : pb::IMessage<AdvanceReceiptNoticeResMessage>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// This is the Status/Title/Errors/Data wrapper whose Data holds a single
-    /// AdvanceReceiptNoticeRes.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -543,12 +433,6 @@ public sealed partial class AdvanceReceiptNoticeResMessage : pb::IMessage<Advanc
 public sealed partial class AdvanceReceiptNoticeListResMessage : pb::IMessage<AdvanceReceiptNoticeListResMessage>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// This is the Status/Title/Errors/Data wrapper whose Data holds an
-    /// AdvanceReceiptNoticeListRes.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -557,12 +441,6 @@ public sealed partial class AdvanceReceiptNoticeListResMessage : pb::IMessage<Ad
 public sealed partial class AdvanceReceiptNoticePageRes : pb::IMessage<AdvanceReceiptNoticePageRes>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// Registered as Items and PageInfo. The PageInfo type comes from the common DTO descriptor,
-    /// which is why that file is a dependency of this one.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -571,12 +449,6 @@ public sealed partial class AdvanceReceiptNoticePageRes : pb::IMessage<AdvanceRe
 public sealed partial class AdvanceReceiptNoticePageResMessage : pb::IMessage<AdvanceReceiptNoticePageResMessage>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// This is the Status/Title/Errors/Data wrapper whose Data holds an
-    /// AdvanceReceiptNoticePageRes.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 // ================================================================
@@ -588,13 +460,6 @@ public sealed partial class AdvanceReceiptNoticePageResMessage : pb::IMessage<Ad
 public sealed partial class CreateArnSupplierClaimReqDto : pb::IMessage<CreateArnSupplierClaimReqDto>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// Registered with 10 properties. ClaimType and Source are typed by ArnClaimTypeEnum and
-    /// ArnClaimSourceEnum. Both AdvanceReceiptNoticeId and AdvanceReceiptNoticeLineId are present,
-    /// so a claim can name a line as well as the notice.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -603,12 +468,6 @@ public sealed partial class CreateArnSupplierClaimReqDto : pb::IMessage<CreateAr
 public sealed partial class ResolveArnSupplierClaimReqDto : pb::IMessage<ResolveArnSupplierClaimReqDto>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// Registered with 7 properties, keyed by ClaimId. Status and Resolution are typed by
-    /// ArnClaimStatusEnum and ArnClaimResolutionEnum, and a single request moves both together.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -617,12 +476,6 @@ public sealed partial class ResolveArnSupplierClaimReqDto : pb::IMessage<Resolve
 public sealed partial class ShortCloseAdvanceReceiptNoticeReqDto : pb::IMessage<ShortCloseAdvanceReceiptNoticeReqDto>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// Two registered properties, Id and Reason. Reason is the only other member a short close
-    /// sends.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -631,12 +484,6 @@ public sealed partial class ShortCloseAdvanceReceiptNoticeReqDto : pb::IMessage<
 public sealed partial class ArnSupplierClaimRes : pb::IMessage<ArnSupplierClaimRes>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// Registered with 23 properties. It is the only claim type with ClaimAmount, ResolvedAt,
-    /// ItemId and ItemCode, and none of those appear on the create request.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -645,11 +492,6 @@ public sealed partial class ArnSupplierClaimRes : pb::IMessage<ArnSupplierClaimR
 public sealed partial class ArnSupplierClaimListRes : pb::IMessage<ArnSupplierClaimListRes>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// A single Items member that holds ArnSupplierClaimRes values.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -658,11 +500,6 @@ public sealed partial class ArnSupplierClaimListRes : pb::IMessage<ArnSupplierCl
 public sealed partial class ArnSupplierClaimResMessage : pb::IMessage<ArnSupplierClaimResMessage>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// This is the Status/Title/Errors/Data wrapper whose Data holds a single ArnSupplierClaimRes.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 
 /// <summary>
@@ -671,12 +508,6 @@ public sealed partial class ArnSupplierClaimResMessage : pb::IMessage<ArnSupplie
 public sealed partial class ArnSupplierClaimListResMessage : pb::IMessage<ArnSupplierClaimListResMessage>
     , pb::IBufferMessage
 {
-    /// <summary>
-    /// This is the Status/Title/Errors/Data wrapper whose Data holds an ArnSupplierClaimListRes. It
-    /// is the last entry registered, at index 26.
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    pb::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 }
 #endregion
 

@@ -6,7 +6,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO;
 
 /// <summary>UpdateQualityRule request</summary>
 [DebuggerDisplay("{ToString(),nq}")]
-public sealed class UpdateQualityRuleRequest : global::Google.Protobuf.IMessage<UpdateQualityRuleRequest>
+public sealed class UpdateQualityRuleRequest : global::Google.Protobuf.IMessage<UpdateQualityRuleRequest>, global::Google.Protobuf.IBufferMessage
 {
     /// <summary>
     /// Holds fields read from the wire whose numbers this type does not know, so a parse and
