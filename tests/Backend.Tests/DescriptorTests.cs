@@ -31,6 +31,11 @@ public class DescriptorTests
                 if (message.ClrType == null) { failures.Add($"{file.Name}: {message.FullName} has no CLR type"); continue; }
                 var own = message.ClrType.GetProperty("Descriptor", BindingFlags.Public | BindingFlags.Static)?.GetValue(null);
                 if (own != message) failures.Add($"{file.Name}: {message.ClrType.FullName}.Descriptor is {(own as MessageDescriptor)?.FullName ?? "null"}, not {message.FullName}");
+                foreach (var field in message.Fields.InDeclarationOrder())
+                {
+                    try { _ = field.Accessor; }
+                    catch (Exception e) { failures.Add($"{file.Name}: {field.FullName}: {e.Message}"); }
+                }
             }
         }
         Assert.True(failures.Count == 0, string.Join("\n", failures));
