@@ -2,8 +2,8 @@
 // clients call is not here. This stand-in serves every service that the library has a client
 // for, built from the library's own service descriptors, and answers each unary call from the
 // request it gets: the response's status is set to 200, and the fields of its data that share a
-// name and a type with fields of the request are copied from the request (where the data shares
-// none but holds a list of items, into one item of that list). It holds no data of its own.
+// name and a type with fields of the request are copied from the request. It holds no data of
+// its own.
 using System.Collections;
 using System.Reflection;
 using Google.Protobuf;
@@ -77,20 +77,14 @@ public class StandInMethods : IServiceMethodProvider<StandIn>
         var dataField = Field(responseType, "data", FieldType.Message);
         if (dataField == null) return response;
         var data = New(dataField.MessageType);
-        var items = Field(dataField.MessageType, "items", FieldType.Message);
-        if (!CopyShared(request, data) && items != null && items.IsRepeated && !items.IsMap)
-        {
-            var item = New(items.MessageType);
-            if (CopyShared(request, item)) ((IList)items.Accessor.GetValue(data)).Add(item);
-        }
+        CopyShared(request, data);
         dataField.Accessor.SetValue(response, data);
         return response;
     }
 
-    // Copies into the target the request's fields of the same name and type; true if any.
-    static bool CopyShared(IMessage from, IMessage to)
+    // Copies into the target the request's fields of the same name and type.
+    static void CopyShared(IMessage from, IMessage to)
     {
-        bool any = false;
         foreach (var field in to.Descriptor.Fields.InDeclarationOrder())
         {
             var source = from.Descriptor.FindFieldByName(field.Name);
@@ -99,9 +93,7 @@ public class StandInMethods : IServiceMethodProvider<StandIn>
             if (field.IsMap) foreach (DictionaryEntry e in (IDictionary)value) ((IDictionary)field.Accessor.GetValue(to))[e.Key] = e.Value;
             else if (field.IsRepeated) foreach (var v in (IList)value) ((IList)field.Accessor.GetValue(to)).Add(v);
             else field.Accessor.SetValue(to, value);
-            any = true;
         }
-        return any;
     }
 
     static string TypeOf(FieldDescriptor f) =>
