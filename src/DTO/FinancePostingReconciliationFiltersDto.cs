@@ -211,7 +211,7 @@ public sealed class FinancePostingReconciliationFiltersDto : pb::IMessage<Financ
     if (recordId_ != null) {
       _single_recordId_codec.WriteTagAndValue(ref output, RecordId);
     }
-    // Unknown is the default and is never written, so a filter explicitly set to Unknown cannot be
+    // Unspecified is the default and is never written, so a filter explicitly set to Unspecified cannot be
     // told apart from an unset one.
     if (DriftType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.FinanceDriftTypeUnspecified) {
       // Each tag is field number shifted left by 3, OR'd with the wire type. Example: 24 = 3<<3|0

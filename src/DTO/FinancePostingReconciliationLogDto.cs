@@ -65,7 +65,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
         /// <summary>Field number for the "DriftType" field.</summary>
         public const int DriftTypeFieldNumber = 10;
         /// <summary>
-        /// None is also what an absent field reads back as, so None is never written and cannot be
+        /// Unspecified is also what an absent field reads back as, so Unspecified is never written and cannot be
         /// told apart from "not sent".
         /// </summary>
         private global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto driftType_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationDriftTypeDto.FinanceDriftTypeUnspecified;
@@ -81,7 +81,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
         /// <summary>Field number for the "Status" field.</summary>
         public const int StatusFieldNumber = 13;
         /// <summary>
-        /// Auto is also what an absent field reads back as, so Auto is never written and cannot be
+        /// Unspecified is also what an absent field reads back as, so Unspecified is never written and cannot be
         /// told apart from "not sent".
         /// </summary>
         private global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto status_ = global::App.Grpc.Protobuf.Warehouse.v1.DTO.FinancePostingReconciliationStatusDto.FinanceStatusUnspecified;
@@ -553,7 +553,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
             if (other == null) {
                 return;
             }
-            // Defaults in the other message ("", 0, None, Auto, false) never overwrite values
+            // Defaults in the other message ("", 0, Unspecified, false) never overwrite values
             // here. For example, if this UnpostedEntryCount is 5 and the other's is 0, the result
             // stays 5.
             if (other.Id.Length != 0) {

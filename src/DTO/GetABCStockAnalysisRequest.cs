@@ -252,8 +252,8 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
       if (itemId_ != null) {
         _single_itemId_codec.WriteTagAndValue(ref output, ItemId);
       }
-      // Undefined is the enum default and is never written, so a reader cannot tell an explicit
-      // Undefined from an absent field.
+      // AbcQuantityAnalysis is the enum default and is never written, so a reader cannot tell an explicit
+      // AbcQuantityAnalysis from an absent field.
       if (AnalysisType != global::App.Grpc.Protobuf.Warehouse.v1.DTO.ABCStockAnalysisType.AbcQuantityAnalysis) {
         output.WriteRawTag(40);
         output.WriteEnum((int) AnalysisType);
