@@ -11,7 +11,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
 /// This exposes the file-level descriptor that runtime reflection uses for the four inspection
 /// message types registered below.
 /// </summary>
-public static class InspectionExecutionV1DtoReflection {
+public static partial class InspectionExecutionV1DtoReflection {
 
   #region Descriptor
   /// <summary>
