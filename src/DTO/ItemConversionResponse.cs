@@ -4,7 +4,7 @@
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
-using scg = global::System.CodeDom.Compiler;
+using gcc = global::System.CodeDom.Compiler;
 using sc = global::System.Collections;
 using sys = global::System;
 namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
@@ -23,11 +23,11 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     private pb::UnknownFieldSet _unknownFields;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public static pb::MessageParser<ItemConversionReportResponse> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index into the message list of the file descriptor, which follows declaration order.
       // Moving messages around in the schema changes this index.
@@ -35,18 +35,18 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public ItemConversionReportResponse() {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public ItemConversionReportResponse(ItemConversionReportResponse other) : this() {
       // Strings are immutable and double? is a value type, so copying the fields directly gives an
       // independent copy. Only the unknown field set needs a deep clone.
@@ -64,7 +64,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public ItemConversionReportResponse Clone() {
       return new ItemConversionReportResponse(this);
     }
@@ -76,7 +76,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     public const int WarehouseIdFieldNumber = 1;
     private string warehouseId_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public string WarehouseId {
       get { return warehouseId_; }
       set {
@@ -87,7 +87,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     public const int LocationIdFieldNumber = 2;
     private string locationId_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public string LocationId {
       get { return locationId_; }
       set {
@@ -98,7 +98,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     public const int QtyFieldNumber = 3;
     private double? qty_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public double? Qty {
       get { return qty_; }
       set {
@@ -109,7 +109,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     public const int CostFieldNumber = 4;
     private double? cost_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public double? Cost {
       get { return cost_; }
       set {
@@ -120,7 +120,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     public const int ValueFieldNumber = 5;
     private double? value_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public double? Value {
       get { return value_; }
       set {
@@ -131,7 +131,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     public const int BatchNoFieldNumber = 6;
     private string batchNo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public string BatchNo {
       get { return batchNo_; }
       set {
@@ -142,7 +142,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     public const int SerialNoFieldNumber = 7;
     private string serialNo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public string SerialNo {
       get { return serialNo_; }
       set {
@@ -153,7 +153,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     public const int ExpectedQtyFieldNumber = 8;
     private double? expectedQty_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public double? ExpectedQty {
       get { return expectedQty_; }
       set {
@@ -164,7 +164,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     public const int VarianceFieldNumber = 9;
     private double? variance_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public double? Variance {
       get { return variance_; }
       set {
@@ -175,7 +175,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     public const int BatchIdFieldNumber = 10;
     private string batchId_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public string BatchId {
       get { return batchId_; }
       set {
@@ -184,14 +184,14 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
       // A null argument or one of another type becomes null here and compares unequal.
       return Equals(other as ItemConversionReportResponse);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public bool Equals(ItemConversionReportResponse other) {
       if (ReferenceEquals(other, null)) {
         return false;
@@ -216,7 +216,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
       if (warehouseId_ != null) hash ^= WarehouseId.GetHashCode();
@@ -238,19 +238,19 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public override string ToString() {
       return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
       output.WriteRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       // Only a null field is skipped. A present "" or 0 is still written, so the receiver can tell
       // it apart from an absent one. Fields go out in field-number order.
@@ -292,7 +292,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
       // This must skip exactly the fields that InternalWriteTo skips. Otherwise the size given to
@@ -334,7 +334,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public void MergeFrom(ItemConversionReportResponse other) {
       if (other == null) {
         return;
@@ -396,13 +396,13 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
       input.ReadRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
       uint tag;
       // ReadTag returns 0 at end of input, which ends the loop.
@@ -522,28 +522,28 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     private pb::UnknownFieldSet _unknownFields;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public static pb::MessageParser<GenerateReportRequest> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       get { return global::App.Grpc.Protobuf.Warehouse.v1.DTO.ItemConversionV1DtoReflection.Descriptor.MessageTypes[17]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public GenerateReportRequest() {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public GenerateReportRequest(GenerateReportRequest other) : this() {
       conversionId_ = other.conversionId_;
       reportType_ = other.reportType_;
@@ -552,7 +552,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public GenerateReportRequest Clone() {
       return new GenerateReportRequest(this);
     }
@@ -564,7 +564,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     /// </summary>
     private string conversionId_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public string ConversionId {
       get { return conversionId_; }
       set {
@@ -576,7 +576,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     public const int ReportTypeFieldNumber = 2;
     private string reportType_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public string ReportType {
       get { return reportType_; }
       set {
@@ -591,7 +591,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     /// </summary>
     private string downloadFormat_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public string DownloadFormat {
       get { return downloadFormat_; }
       set {
@@ -600,13 +600,13 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
       return Equals(other as GenerateReportRequest);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public bool Equals(GenerateReportRequest other) {
       if (ReferenceEquals(other, null)) {
         return false;
@@ -621,7 +621,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
       // Fields equal to "" are skipped, matching the write and size logic, which treat "" as
@@ -636,19 +636,19 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public override string ToString() {
       return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
       output.WriteRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       // Empty plain strings are not written, so a receiver reads them back as "".
       if (ConversionId.Length != 0) {
@@ -668,7 +668,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
       if (ConversionId.Length != 0) {
@@ -689,7 +689,7 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public void MergeFrom(GenerateReportRequest other) {
       if (other == null) {
         return;
@@ -712,13 +712,13 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
       input.ReadRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [scg::GeneratedCode("protoc", null)]
+    [gcc::GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {

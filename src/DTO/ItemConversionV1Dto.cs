@@ -3,7 +3,7 @@
 
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
-using pbj = global::Google.Protobuf.Reflection;
+using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
 
@@ -30,14 +30,14 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     public static pb::MessageParser<ItemConversionStockSnapshotDto> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pbj::MessageDescriptor Descriptor {
+    public static pbr::MessageDescriptor Descriptor {
       // Index 24 is this message's position among the messages of the file descriptor. It must
       // stay in step with that ordering, or the descriptor of another message is returned.
       get { return global::App.Grpc.Protobuf.Warehouse.v1.DTO.ItemConversionV1DtoReflection.Descriptor.MessageTypes[24]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbj::MessageDescriptor pb::IMessage.Descriptor {
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
 
@@ -618,14 +618,14 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO {
     public static pb::MessageParser<GetItemConversionStatusRequest> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pbj::MessageDescriptor Descriptor {
+    public static pbr::MessageDescriptor Descriptor {
       // Index 25 follows the snapshot message's 24 in the same descriptor list and must track that
       // order as well.
       get { return global::App.Grpc.Protobuf.Warehouse.v1.DTO.ItemConversionV1DtoReflection.Descriptor.MessageTypes[25]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbj::MessageDescriptor pb::IMessage.Descriptor {
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
 
