@@ -427,9 +427,9 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO
                             Notes = notes;
                         break;
                     case 42:
-                        bool? isEnab = _single_isEnabled_codec.Read(ref input);
-                        if (isEnabled_ == null || isEnab != false)
-                            IsEnabled = isEnab;
+                        bool? isEnabled = _single_isEnabled_codec.Read(ref input);
+                        if (isEnabled_ == null || isEnabled != false)
+                            IsEnabled = isEnabled;
                         break;
                     case 50:
                         // Entries are added one at a time, and a duplicate key takes the later
@@ -442,9 +442,9 @@ namespace App.Grpc.Protobuf.Warehouse.v1.DTO
                             DocCode = docCode;
                         break;
                     case 66:
-                        string lAccId = _single_ledgerAccountId_codec.Read(ref input);
-                        if (ledgerAccountId_ == null || lAccId != "")
-                            LedgerAccountId = lAccId;
+                        string ledgerAccountId = _single_ledgerAccountId_codec.Read(ref input);
+                        if (ledgerAccountId_ == null || ledgerAccountId != "")
+                            LedgerAccountId = ledgerAccountId;
                         break;
                     case 802:
                         // A repeated occurrence merges into the existing timestamp rather than
